@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Application.Dtos;
+using ZENVELIX.Common.Domain.Shared;
+
+namespace ZENVELIX.CompanySvc.GosiBranches;
+
+public class GosiBranchLocationDto
+{
+    public Guid Id { get; set; }
+
+    /// <summary>
+    /// Null when no names are set; keys are language codes, values the localized names.
+    /// </summary>
+    public Dictionary<string, string>? Names { get; set; }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace ZENVELIX.CompanySvc.GosiBranches;
+
+/// <summary>
+/// Carries no id; the branch to update is passed separately to UpdateGosiBranchAsync.
+/// </summary>
+public class UpdateGosiBranchDto
+{
+    public Dictionary<string, string> GosiBranchName { get; set; } = null!;
+    public bool IsSponsorDifferent { get; set; }
+    public SponsorDto Sponsor { get; set; } = null!;
+    public string? RegistrationNumber { get; set; }
+    public Common.Objects.Shared.EntityIdNameDictObj? Location { get; set; }
+}
