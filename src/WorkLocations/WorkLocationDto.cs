@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
-using ZENVELIX.Common.Enums;
 using ZENVELIX.Common.Objects.Company;
 using ZENVELIX.Common.Objects.Shared;
 

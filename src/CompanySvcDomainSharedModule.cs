@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace ZENVELIX.CompanySvc;
+
+public class CompanySvcDomainSharedModule : AbpModule
+{
+    
+}
