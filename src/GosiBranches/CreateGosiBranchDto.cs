@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.CompanySvc.GosiBranches;
 
@@ -16,5 +17,5 @@ public class CreateGosiBranchDto
     public bool IsSponsorDifferent { get; set; }
     public SponsorDto Sponsor { get; set; } = null!;
     public string? RegistrationNumber { get; set; }
-    public Common.Objects.Shared.EntityIdNameDictObj? Location { get; set; }
+    public EntityIdNameDictObj? Location { get; set; }
 }

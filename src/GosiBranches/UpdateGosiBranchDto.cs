@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.CompanySvc.GosiBranches;
 
@@ -11,5 +12,5 @@ public class UpdateGosiBranchDto
     public bool IsSponsorDifferent { get; set; }
     public SponsorDto Sponsor { get; set; } = null!;
     public string? RegistrationNumber { get; set; }
-    public Common.Objects.Shared.EntityIdNameDictObj? Location { get; set; }
+    public EntityIdNameDictObj? Location { get; set; }
 }
