@@ -1,5 +1,3 @@
-using Volo.Abp;
-
 namespace ZENVELIX.CompanySvc;
 
 public static class CompanySvcDefaultConsts

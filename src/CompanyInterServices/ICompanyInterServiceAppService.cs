@@ -7,7 +7,6 @@ using ZENVELIX.CompanySvc.Departments;
 using ZENVELIX.CompanySvc.GosiBranches;
 using ZENVELIX.CompanySvc.HolidayCalendars;
 using ZENVELIX.CompanySvc.WorkLocations;
-using ZENVELIX.Common.Objects.Shared;
 using ZENVELIX.Common.Domain.Shared.Objects.Company;
 
 namespace ZENVELIX.CompanySvc.CompanyInterServices;

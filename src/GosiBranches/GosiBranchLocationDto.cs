@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
-using Volo.Abp.Application.Dtos;
-using ZENVELIX.Common.Domain.Shared;
 
 namespace ZENVELIX.CompanySvc.GosiBranches;
 
